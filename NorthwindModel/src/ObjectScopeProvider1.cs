@@ -73,11 +73,7 @@ namespace NorthwindModel
 		/// </summary>
 		public static IObjectScope GetNewObjectScope()
 		{
-			Database db = Database();
-
-			IObjectScope os =  db.GetObjectScope();
-
-			return os;
+			return Database().GetObjectScope();
 		}
 	}
 }
